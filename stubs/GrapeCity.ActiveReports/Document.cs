@@ -95,6 +95,7 @@ namespace GrapeCity.ActiveReports.Document.Section
 
     public class SectionDocument
     {
+        private const float C_PRINT_DPI = 200f;
         internal readonly List<Page> mlstPage = new List<Page>();
         internal readonly List<Bookmark> mlstBookmark = new List<Bookmark>();
 
@@ -112,11 +113,19 @@ namespace GrapeCity.ActiveReports.Document.Section
             {
                 if (ps.Kind == PaperKind.A4) { pd.DefaultPageSettings.PaperSize = ps; break; }
             }
-            pd.DefaultPageSettings.Landscape = mlstPage[0].Width > mlstPage[0].Height;
             int intPage = 0;
+            // Each page goes to the printer as a bitmap on portrait paper, a landscape page turned a
+            // quarter left: Mono's printer graphics place text in other units than lines and images,
+            // and turn only the first page of a landscape job.
             pd.PrintPage += (sender, e) =>
             {
-                mlstPage[intPage].Draw(e.Graphics, 100f);
+                Page page = mlstPage[intPage];
+                using (var bmp = page.ToBitmap(C_PRINT_DPI))
+                {
+                    if (page.Width > page.Height) bmp.RotateFlip(RotateFlipType.Rotate270FlipNone);
+                    e.Graphics.PageUnit = GraphicsUnit.Display;
+                    e.Graphics.DrawImage(bmp, 0f, 0f, bmp.Width * 100f / C_PRINT_DPI, bmp.Height * 100f / C_PRINT_DPI);
+                }
                 intPage++;
                 e.HasMorePages = intPage < mlstPage.Count;
             };
