@@ -33,7 +33,6 @@ namespace H2301MT
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.ClientSize = new System.Drawing.Size(104, 19);
             this.ControlBox = false;
-            this.Enabled = false;
             this.ForeColor = System.Drawing.Color.White;
             this.KeyPreview = true;
             this.MaximizeBox = false;
@@ -1955,7 +1954,6 @@ namespace H2301MT
                     {
                         ModH2301MT_Main.glngIni担当者 = gFrmプリント範囲.glngIni担当者;
                         gFrmプリント範囲.Close();
-                        Close();
                         break;
                     }
 
