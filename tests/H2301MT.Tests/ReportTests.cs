@@ -131,19 +131,25 @@ namespace H2301MT.Tests
         {
             var host = TestHost.Start();
             string strChosen = null;
+            Exception err = null;
             var tmr = new Timer { Interval = 200 };
             tmr.Tick += (s, e) =>
             {
                 tmr.Stop();
-                var frm = Application.OpenForms.OfType<FrmH2301MT_設定>().Single();
-                var lst = frm.Controls.OfType<ListBox>().Single();
-                lst.SelectedIndex = lst.Items.Count - 1;
-                strChosen = (string)lst.SelectedItem;
-                frm.Controls.OfType<Button>().Single(b => b.Text == "確定").PerformClick();
+                try
+                {
+                    var frm = Application.OpenForms.OfType<FrmH2301MT_設定>().Single();
+                    var lst = frm.Controls.OfType<ListBox>().Single();
+                    lst.SelectedIndex = lst.Items.Count - 1;
+                    strChosen = (string)lst.SelectedItem;
+                    frm.Controls.OfType<Button>().Single(b => b.Text == "確定").PerformClick();
+                }
+                catch (Exception ex) { err = ex; }
             };
             tmr.Start();
             TestHost.Call(host, "gFrmプリント範囲_Out", 17);
             tmr.Dispose();
+            if (err != null) throw err;
 
             Assert.NotNull(strChosen);
             Assert.Equal(strChosen, ModH2301MT_Main.gstrPrinterNm);
