@@ -385,44 +385,44 @@ namespace H2301MT
 			this.Label5.Left = 9.66F;
 			this.Label5.Text = "頁";
 			this.Label5.Top = 0.2F;
-			this.Label5.Width = 0.25F;
+			this.Label5.Width = 0.2F;
 			// 
 			// txtPage
 			// 
 			this.txtPage.Alignment = GrapeCity.ActiveReports.SectionReportModel.TextAlignment.Right;
 			this.txtPage.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			this.txtPage.Height = 0.2F;
-			this.txtPage.Left = 9.91F;
+			this.txtPage.Left = 9.86F;
 			this.txtPage.OutputFormat = "#0";
 			this.txtPage.SummaryGroup = "GrpHTENPO";
 			this.txtPage.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtPage.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.PageCount;
 			this.txtPage.Text = "";
 			this.txtPage.Top = 0.2F;
-			this.txtPage.Width = 0.25F;
+			this.txtPage.Width = 0.27F;
 			// 
 			// Label6
 			// 
 			this.Label6.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			this.Label6.Height = 0.2F;
-			this.Label6.Left = 10.16F;
+			this.Label6.Left = 10.2F;
 			this.Label6.Text = "通頁";
 			this.Label6.Top = 0.2F;
-			this.Label6.Width = 0.28F;
+			this.Label6.Width = 0.25F;
 			// 
 			// txtTotalPage
 			// 
 			this.txtTotalPage.Alignment = GrapeCity.ActiveReports.SectionReportModel.TextAlignment.Right;
 			this.txtTotalPage.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			this.txtTotalPage.Height = 0.2F;
-			this.txtTotalPage.Left = 10.44F;
+			this.txtTotalPage.Left = 10.45F;
 			this.txtTotalPage.OutputFormat = "#0";
 			this.txtTotalPage.SummaryGroup = "GrpHead";
 			this.txtTotalPage.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTotalPage.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.PageCount;
 			this.txtTotalPage.Text = "";
 			this.txtTotalPage.Top = 0.2F;
-			this.txtTotalPage.Width = 0.25F;
+			this.txtTotalPage.Width = 0.24F;
 			// 
 			// Label4
 			// 
@@ -1561,7 +1561,6 @@ namespace H2301MT
 			this.txtBUNRI_D_KOSU.Left = 1.95F;
 			this.txtBUNRI_D_KOSU.OutputFormat = "#,##0";
 			this.txtBUNRI_D_KOSU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_D_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_D_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_D_KOSU.Text = "";
 			this.txtBUNRI_D_KOSU.Top = 0F;
@@ -1576,7 +1575,6 @@ namespace H2301MT
 			this.txtBUNRI_D_KINGAKU.Left = 2.65F;
 			this.txtBUNRI_D_KINGAKU.OutputFormat = "#,##0";
 			this.txtBUNRI_D_KINGAKU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_D_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_D_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_D_KINGAKU.Text = "";
 			this.txtBUNRI_D_KINGAKU.Top = 0F;
@@ -1611,7 +1609,6 @@ namespace H2301MT
 			this.txtBUNRI_W_KOSU.Left = 4.85F;
 			this.txtBUNRI_W_KOSU.OutputFormat = "#,##0";
 			this.txtBUNRI_W_KOSU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_W_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_W_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_W_KOSU.Text = "";
 			this.txtBUNRI_W_KOSU.Top = 0F;
@@ -1626,7 +1623,6 @@ namespace H2301MT
 			this.txtBUNRI_W_KINGAKU.Left = 5.55F;
 			this.txtBUNRI_W_KINGAKU.OutputFormat = "#,##0";
 			this.txtBUNRI_W_KINGAKU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_W_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_W_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_W_KINGAKU.Text = "";
 			this.txtBUNRI_W_KINGAKU.Top = 0F;
@@ -1661,7 +1657,6 @@ namespace H2301MT
 			this.txtBUNRI_M_KOSU.Left = 7.75F;
 			this.txtBUNRI_M_KOSU.OutputFormat = "#,##0";
 			this.txtBUNRI_M_KOSU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_M_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_M_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_M_KOSU.Text = "";
 			this.txtBUNRI_M_KOSU.Top = 0F;
@@ -1676,7 +1671,6 @@ namespace H2301MT
 			this.txtBUNRI_M_KINGAKU.Left = 8.45F;
 			this.txtBUNRI_M_KINGAKU.OutputFormat = "#,##0";
 			this.txtBUNRI_M_KINGAKU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_M_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_M_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_M_KINGAKU.Text = "";
 			this.txtBUNRI_M_KINGAKU.Top = 0F;
@@ -1710,7 +1704,6 @@ namespace H2301MT
 			this.txtBUNRI_ZD_KINGAKU.Left = 0F;
 			this.txtBUNRI_ZD_KINGAKU.OutputFormat = "#,##0";
 			this.txtBUNRI_ZD_KINGAKU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_ZD_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_ZD_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_ZD_KINGAKU.Text = "";
 			this.txtBUNRI_ZD_KINGAKU.Top = 0F;
@@ -1725,7 +1718,6 @@ namespace H2301MT
 			this.txtBUNRI_ZW_KINGAKU.Left = 0F;
 			this.txtBUNRI_ZW_KINGAKU.OutputFormat = "#,##0";
 			this.txtBUNRI_ZW_KINGAKU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_ZW_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_ZW_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_ZW_KINGAKU.Text = "";
 			this.txtBUNRI_ZW_KINGAKU.Top = 0F;
@@ -1740,7 +1732,6 @@ namespace H2301MT
 			this.txtBUNRI_ZM_KINGAKU.Left = 0F;
 			this.txtBUNRI_ZM_KINGAKU.OutputFormat = "#,##0";
 			this.txtBUNRI_ZM_KINGAKU.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_ZM_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_ZM_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_ZM_KINGAKU.Text = "";
 			this.txtBUNRI_ZM_KINGAKU.Top = 0F;
@@ -1755,7 +1746,6 @@ namespace H2301MT
 			this.txtBUNRI_D_YOSAN_KIN.Left = 0F;
 			this.txtBUNRI_D_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtBUNRI_D_YOSAN_KIN.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_D_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_D_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_D_YOSAN_KIN.Text = "";
 			this.txtBUNRI_D_YOSAN_KIN.Top = 0F;
@@ -1770,7 +1760,6 @@ namespace H2301MT
 			this.txtBUNRI_W_YOSAN_KIN.Left = 0F;
 			this.txtBUNRI_W_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtBUNRI_W_YOSAN_KIN.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_W_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_W_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_W_YOSAN_KIN.Text = "";
 			this.txtBUNRI_W_YOSAN_KIN.Top = 0F;
@@ -1785,7 +1774,6 @@ namespace H2301MT
 			this.txtBUNRI_M_YOSAN_KIN.Left = 0F;
 			this.txtBUNRI_M_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtBUNRI_M_YOSAN_KIN.SummaryGroup = "GrpHBUNRI";
-			this.txtBUNRI_M_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtBUNRI_M_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtBUNRI_M_YOSAN_KIN.Text = "";
 			this.txtBUNRI_M_YOSAN_KIN.Top = 0F;
@@ -1865,7 +1853,6 @@ namespace H2301MT
 			this.txtDBNRI_D_KOSU.Left = 1.95F;
 			this.txtDBNRI_D_KOSU.OutputFormat = "#,##0";
 			this.txtDBNRI_D_KOSU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_D_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_D_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_D_KOSU.Text = "";
 			this.txtDBNRI_D_KOSU.Top = 0F;
@@ -1880,7 +1867,6 @@ namespace H2301MT
 			this.txtDBNRI_D_KINGAKU.Left = 2.65F;
 			this.txtDBNRI_D_KINGAKU.OutputFormat = "#,##0";
 			this.txtDBNRI_D_KINGAKU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_D_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_D_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_D_KINGAKU.Text = "";
 			this.txtDBNRI_D_KINGAKU.Top = 0F;
@@ -1915,7 +1901,6 @@ namespace H2301MT
 			this.txtDBNRI_W_KOSU.Left = 4.85F;
 			this.txtDBNRI_W_KOSU.OutputFormat = "#,##0";
 			this.txtDBNRI_W_KOSU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_W_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_W_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_W_KOSU.Text = "";
 			this.txtDBNRI_W_KOSU.Top = 0F;
@@ -1930,7 +1915,6 @@ namespace H2301MT
 			this.txtDBNRI_W_KINGAKU.Left = 5.55F;
 			this.txtDBNRI_W_KINGAKU.OutputFormat = "#,##0";
 			this.txtDBNRI_W_KINGAKU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_W_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_W_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_W_KINGAKU.Text = "";
 			this.txtDBNRI_W_KINGAKU.Top = 0F;
@@ -1965,7 +1949,6 @@ namespace H2301MT
 			this.txtDBNRI_M_KOSU.Left = 7.75F;
 			this.txtDBNRI_M_KOSU.OutputFormat = "#,##0";
 			this.txtDBNRI_M_KOSU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_M_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_M_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_M_KOSU.Text = "";
 			this.txtDBNRI_M_KOSU.Top = 0F;
@@ -1980,7 +1963,6 @@ namespace H2301MT
 			this.txtDBNRI_M_KINGAKU.Left = 8.45F;
 			this.txtDBNRI_M_KINGAKU.OutputFormat = "#,##0";
 			this.txtDBNRI_M_KINGAKU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_M_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_M_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_M_KINGAKU.Text = "";
 			this.txtDBNRI_M_KINGAKU.Top = 0F;
@@ -2014,7 +1996,6 @@ namespace H2301MT
 			this.txtDBNRI_ZD_KINGAKU.Left = 0F;
 			this.txtDBNRI_ZD_KINGAKU.OutputFormat = "#,##0";
 			this.txtDBNRI_ZD_KINGAKU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_ZD_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_ZD_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_ZD_KINGAKU.Text = "";
 			this.txtDBNRI_ZD_KINGAKU.Top = 0F;
@@ -2029,7 +2010,6 @@ namespace H2301MT
 			this.txtDBNRI_ZW_KINGAKU.Left = 0F;
 			this.txtDBNRI_ZW_KINGAKU.OutputFormat = "#,##0";
 			this.txtDBNRI_ZW_KINGAKU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_ZW_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_ZW_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_ZW_KINGAKU.Text = "";
 			this.txtDBNRI_ZW_KINGAKU.Top = 0F;
@@ -2044,7 +2024,6 @@ namespace H2301MT
 			this.txtDBNRI_ZM_KINGAKU.Left = 0F;
 			this.txtDBNRI_ZM_KINGAKU.OutputFormat = "#,##0";
 			this.txtDBNRI_ZM_KINGAKU.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_ZM_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_ZM_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_ZM_KINGAKU.Text = "";
 			this.txtDBNRI_ZM_KINGAKU.Top = 0F;
@@ -2059,7 +2038,6 @@ namespace H2301MT
 			this.txtDBNRI_D_YOSAN_KIN.Left = 0F;
 			this.txtDBNRI_D_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtDBNRI_D_YOSAN_KIN.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_D_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_D_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_D_YOSAN_KIN.Text = "";
 			this.txtDBNRI_D_YOSAN_KIN.Top = 0F;
@@ -2074,7 +2052,6 @@ namespace H2301MT
 			this.txtDBNRI_W_YOSAN_KIN.Left = 0F;
 			this.txtDBNRI_W_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtDBNRI_W_YOSAN_KIN.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_W_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_W_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_W_YOSAN_KIN.Text = "";
 			this.txtDBNRI_W_YOSAN_KIN.Top = 0F;
@@ -2089,7 +2066,6 @@ namespace H2301MT
 			this.txtDBNRI_M_YOSAN_KIN.Left = 0F;
 			this.txtDBNRI_M_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtDBNRI_M_YOSAN_KIN.SummaryGroup = "GrpHDBNRI";
-			this.txtDBNRI_M_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtDBNRI_M_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtDBNRI_M_YOSAN_KIN.Text = "";
 			this.txtDBNRI_M_YOSAN_KIN.Top = 0F;
@@ -2169,7 +2145,6 @@ namespace H2301MT
 			this.txtTENPO_D_KOSU.Left = 1.95F;
 			this.txtTENPO_D_KOSU.OutputFormat = "#,##0";
 			this.txtTENPO_D_KOSU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_D_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_D_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_D_KOSU.Text = "";
 			this.txtTENPO_D_KOSU.Top = 0F;
@@ -2184,7 +2159,6 @@ namespace H2301MT
 			this.txtTENPO_D_KINGAKU.Left = 2.65F;
 			this.txtTENPO_D_KINGAKU.OutputFormat = "#,##0";
 			this.txtTENPO_D_KINGAKU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_D_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_D_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_D_KINGAKU.Text = "";
 			this.txtTENPO_D_KINGAKU.Top = 0F;
@@ -2219,7 +2193,6 @@ namespace H2301MT
 			this.txtTENPO_W_KOSU.Left = 4.85F;
 			this.txtTENPO_W_KOSU.OutputFormat = "#,##0";
 			this.txtTENPO_W_KOSU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_W_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_W_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_W_KOSU.Text = "";
 			this.txtTENPO_W_KOSU.Top = 0F;
@@ -2234,7 +2207,6 @@ namespace H2301MT
 			this.txtTENPO_W_KINGAKU.Left = 5.55F;
 			this.txtTENPO_W_KINGAKU.OutputFormat = "#,##0";
 			this.txtTENPO_W_KINGAKU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_W_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_W_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_W_KINGAKU.Text = "";
 			this.txtTENPO_W_KINGAKU.Top = 0F;
@@ -2269,7 +2241,6 @@ namespace H2301MT
 			this.txtTENPO_M_KOSU.Left = 7.75F;
 			this.txtTENPO_M_KOSU.OutputFormat = "#,##0";
 			this.txtTENPO_M_KOSU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_M_KOSU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_M_KOSU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_M_KOSU.Text = "";
 			this.txtTENPO_M_KOSU.Top = 0F;
@@ -2284,7 +2255,6 @@ namespace H2301MT
 			this.txtTENPO_M_KINGAKU.Left = 8.45F;
 			this.txtTENPO_M_KINGAKU.OutputFormat = "#,##0";
 			this.txtTENPO_M_KINGAKU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_M_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_M_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_M_KINGAKU.Text = "";
 			this.txtTENPO_M_KINGAKU.Top = 0F;
@@ -2318,7 +2288,6 @@ namespace H2301MT
 			this.txtTENPO_ZD_KINGAKU.Left = 0F;
 			this.txtTENPO_ZD_KINGAKU.OutputFormat = "#,##0";
 			this.txtTENPO_ZD_KINGAKU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_ZD_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_ZD_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_ZD_KINGAKU.Text = "";
 			this.txtTENPO_ZD_KINGAKU.Top = 0F;
@@ -2333,7 +2302,6 @@ namespace H2301MT
 			this.txtTENPO_ZW_KINGAKU.Left = 0F;
 			this.txtTENPO_ZW_KINGAKU.OutputFormat = "#,##0";
 			this.txtTENPO_ZW_KINGAKU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_ZW_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_ZW_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_ZW_KINGAKU.Text = "";
 			this.txtTENPO_ZW_KINGAKU.Top = 0F;
@@ -2348,7 +2316,6 @@ namespace H2301MT
 			this.txtTENPO_ZM_KINGAKU.Left = 0F;
 			this.txtTENPO_ZM_KINGAKU.OutputFormat = "#,##0";
 			this.txtTENPO_ZM_KINGAKU.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_ZM_KINGAKU.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_ZM_KINGAKU.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_ZM_KINGAKU.Text = "";
 			this.txtTENPO_ZM_KINGAKU.Top = 0F;
@@ -2363,7 +2330,6 @@ namespace H2301MT
 			this.txtTENPO_D_YOSAN_KIN.Left = 0F;
 			this.txtTENPO_D_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtTENPO_D_YOSAN_KIN.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_D_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_D_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_D_YOSAN_KIN.Text = "";
 			this.txtTENPO_D_YOSAN_KIN.Top = 0F;
@@ -2378,7 +2344,6 @@ namespace H2301MT
 			this.txtTENPO_W_YOSAN_KIN.Left = 0F;
 			this.txtTENPO_W_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtTENPO_W_YOSAN_KIN.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_W_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_W_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_W_YOSAN_KIN.Text = "";
 			this.txtTENPO_W_YOSAN_KIN.Top = 0F;
@@ -2393,7 +2358,6 @@ namespace H2301MT
 			this.txtTENPO_M_YOSAN_KIN.Left = 0F;
 			this.txtTENPO_M_YOSAN_KIN.OutputFormat = "#,##0";
 			this.txtTENPO_M_YOSAN_KIN.SummaryGroup = "GrpHTENPO";
-			this.txtTENPO_M_YOSAN_KIN.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
 			this.txtTENPO_M_YOSAN_KIN.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTENPO_M_YOSAN_KIN.Text = "";
 			this.txtTENPO_M_YOSAN_KIN.Top = 0F;
