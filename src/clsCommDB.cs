@@ -255,6 +255,7 @@ namespace clsCommDB
             {
                 using (var objStreamWriter = new StreamWriter(mstrCSV_Write_File_Name, blnAppend, Shift_JIS))
                 {
+                    objStreamWriter.NewLine = "\r\n";                   // Windows の改行
                     objStreamWriter.WriteLine(strText);
                 }
                 return true;
