@@ -70,8 +70,8 @@ CREATE TABLE siirezm (
     itaku  integer NOT NULL DEFAULT 0,
     report integer NOT NULL DEFAULT 0,
     regi   integer NOT NULL DEFAULT 0,
-    kosu   numeric(13,2) NOT NULL DEFAULT 0,
-    dkei   numeric(15,2) NOT NULL DEFAULT 0
+    kosu   numeric NOT NULL DEFAULT 0,
+    dkei   numeric NOT NULL DEFAULT 0
 );
 CREATE INDEX siirezm_idx_1 ON siirezm (hiduke, tenpo, bumon);
 
@@ -80,7 +80,7 @@ CREATE TABLE yosan (
     hiduke integer NOT NULL,
     tenpo  integer NOT NULL,
     bumon  integer NOT NULL,
-    b_dkei numeric(15,2) NOT NULL DEFAULT 0
+    b_dkei numeric NOT NULL DEFAULT 0
 );
 CREATE INDEX yosan_idx_1 ON yosan (hiduke, tenpo, bumon);
 

@@ -17,6 +17,7 @@ namespace H2301MT
         public mFrmRptPrint()
         {
             Load += mFrmRptPrint_Load;
+            KeyDown += mFrmRptPrint_KeyDown;
             InitializeComponent();
         }
 
@@ -28,10 +29,23 @@ namespace H2301MT
             this.Viewer1.Name = "Viewer1";
             this.ClientSize = new Size(1200, 900);
             this.Controls.Add(this.Viewer1);
+            this.KeyPreview = true;
             this.Name = "mFrmRptPrint";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.WindowState = FormWindowState.Maximized;
             this.ResumeLayout(false);
+        }
+
+        //'*********************************************************************************
+        //'*　処 理 名　：プレビューを閉じる（Esc キー）
+        //'*　関 数 名　：mFrmRptPrint_KeyDown
+        //'*********************************************************************************
+        private void mFrmRptPrint_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
         }
 
         //'*********************************************************************************
