@@ -72,9 +72,13 @@ namespace H2301MT.Tests
             }
         }
 
-        /// <summary>Runs the module's static initialiser again, so every object is new.</summary>
+        /// <summary>
+        /// Runs the module's static initialiser again, so every object is new. Window messages that
+        /// earlier tests left queued are handled first, so they cannot end this test's modal loops.
+        /// </summary>
         public static void ResetModule()
         {
+            Application.DoEvents();
             typeof(ModH2301MT_Main).TypeInitializer.Invoke(null, null);
         }
 
