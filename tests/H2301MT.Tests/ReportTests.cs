@@ -11,7 +11,7 @@ using Xunit;
 namespace H2301MT.Tests
 {
     /// <summary>
-    /// The report (F5 表示, F7 ＰＤＦ) over a gdtbMain filled here in the aggregation's shape, and the
+    /// The report (F5 表示, F6 即印字, F7 ＰＤＦ) over a gdtbMain filled here in the aggregation's shape, and the
     /// printer choice (Shift+F5 設定). Printer test needs CUPS with at least one printer.
     /// </summary>
     public class ReportTests
@@ -124,6 +124,34 @@ namespace H2301MT.Tests
                 Assert.Equal(3, pdf.PageCount);
                 Assert.True(pdf.Pages[0].Width.Inch > pdf.Pages[0].Height.Inch);
             }
+        }
+
+        /// <summary>The highest CUPS job number of a printer, finished jobs included (0 when none).</summary>
+        private static int fncLastJob(string strPrinter)
+        {
+            var psi = new System.Diagnostics.ProcessStartInfo("lpstat", "-W all -o " + strPrinter) { UseShellExecute = false, RedirectStandardOutput = true };
+            psi.EnvironmentVariables["LANG"] = "C";
+            using (var p = System.Diagnostics.Process.Start(psi))
+            {
+                string strOut = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return strOut.Split('\n').Where(l => l.StartsWith(strPrinter + "-"))
+                    .Select(l => int.Parse(l.Split(' ')[0].Substring(strPrinter.Length + 1))).DefaultIfEmpty(0).Max();
+            }
+        }
+
+        [Fact]
+        public void F6即印字_プリンターに送る()
+        {
+            var host = AggregationTests.StartWithPurchases();
+            ModH2301MT_Main.gHeaderTitle = "部門別仕入一覧表";
+            string strPrinter = ModH2301MT_Main.gstrPrinterNm != "" ? ModH2301MT_Main.gstrPrinterNm : new System.Drawing.Printing.PrinterSettings().PrinterName;
+            int intBefore = fncLastJob(strPrinter);
+
+            TestHost.Call(host, "gFrmプリント範囲_Out", 6);
+
+            Assert.True(fncLastJob(strPrinter) > intBefore);
+            Assert.Equal("印刷が終了しました。", ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg);
         }
 
         [Fact]
