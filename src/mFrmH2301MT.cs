@@ -316,6 +316,8 @@ namespace H2301MT
 
             // *********** XML画面定義情報 取得
             subXml_画面定義_Read();
+            // A screen definition that cannot be read has closed this form; nothing more is set up.
+            if (IsDisposed) return;
 
             // The company code is set before the lookup. Period start and closing day come from
             // the first system record and drive the week and month ranges.
@@ -346,6 +348,8 @@ namespace H2301MT
         //I(2)プリント画面Shownイベント
         private void FrmH2301MT_Shown(System.Object eventSender, System.EventArgs eventArgs)
         {
+            // Mono raises Shown even when Load has closed the form.
+            if (IsDisposed) return;
             // The range dialog is the real working screen. This form stays a small hidden host.
             Frmプリント範囲.mFrmプリント範囲 gFrmプリント範囲 = ModH2301MT_Main.gFrmプリント範囲;
 

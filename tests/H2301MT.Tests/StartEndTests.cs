@@ -122,10 +122,17 @@ namespace H2301MT.Tests
             File.WriteAllText(TestHost.ScreenFile, "<broken");
             TestHost.ResetModule();
             var host = new mFrmH2301MT();
-            // Load goes on after the host has closed, and Shown finds the module emptied.
-            var texts = AnswerMessageBoxes(() => { try { host.Show(); } catch (NullReferenceException) { } });
+            // Load and Shown stop once the host has closed: nothing throws on the emptied module.
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += onError;
+            List<string> texts;
+            try { texts = AnswerMessageBoxes(() => host.Show()); }
+            finally { Application.ThreadException -= onError; }
 
             Assert.Equal(new[] { "画面定義ファイルが読み込めません。" }, texts);
+            Assert.Empty(errors);
+            Assert.True(host.IsDisposed);
             Assert.Null(ModH2301MT_Main.gobjCommDB);
             File.Delete(TestHost.ScreenFile);
         }
