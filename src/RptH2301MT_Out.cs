@@ -7,7 +7,7 @@ namespace H2301MT
 	{
 		private int mintI;
 
-		private int i;
+		private int mintDetailCnt;
 		private int mintGyo;
 		private int mintDataMax;
 		private int mintDitailMax;
@@ -15,8 +15,6 @@ namespace H2301MT
 		private int mintPage;
 
 		private bool mbln1LinePrint;
-
-        private GrapeCity.ActiveReports.SectionReportModel.Label _lbl13;
 
 		public RptH2301MT_Out()
 		{
@@ -29,14 +27,14 @@ namespace H2301MT
 			// FetchData is wired here in code rather than through a section property, so the
 			// report pulls its rows from the in-memory table instead of a bound data source.
 			// Removing this line leaves the report with no rows to print.
-			this.FetchData += new GrapeCity.ActiveReports.SectionReport.FetchEventHandler(this.RptH2301MT_Out2_FetchData);
+			this.FetchData += new GrapeCity.ActiveReports.SectionReport.FetchEventHandler(this.RptH2301MT_Out_FetchData);
 
 
 			// Both counters are reset for every new report instance, so printing the report a
-			// second time starts again from the first row. mintI starts at 0 and i starts at 1, so
-			// the two counters differ by one from the start.
+			// second time starts again from the first row. mintI starts at 0 and mintDetailCnt
+			// starts at 1, so the two counters differ by one from the start.
 			mintI = 0;
-			i = 1;
+			mintDetailCnt = 1;
 
 			// The detail row count is read once, when the report is constructed, so
 			// ModH2301MT_Main.gdtbMain must already be filled before this constructor runs. Rows
@@ -279,6 +277,7 @@ namespace H2301MT
         private GrapeCity.ActiveReports.SectionReportModel.Line LineHead;
         private GrapeCity.ActiveReports.SectionReportModel.Label lbl12;
         private GrapeCity.ActiveReports.SectionReportModel.Label lbl11;
+        private GrapeCity.ActiveReports.SectionReportModel.Label lbl13;
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtD_KOSU;
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtD_KINGAKU;
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtD_ZENNEN;
@@ -400,21 +399,5 @@ namespace H2301MT
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtTOTAL_D_KOSU;
         private GrapeCity.ActiveReports.SectionReportModel.Label Label7;
         private GrapeCity.ActiveReports.SectionReportModel.Line Line4;
-
-        /// <summary>
-        /// lbl13 wraps the _lbl13 field, which is declared near the top of the class instead of
-        /// with the other controls. Code that assigns either name updates the same control.
-        /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.Label lbl13
-        {
-            get
-            {
-                return this._lbl13;
-            }
-            set
-            {
-                this._lbl13 = value;
-            }
-        }
     }
 }

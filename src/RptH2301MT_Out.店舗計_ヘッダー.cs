@@ -20,8 +20,6 @@ namespace H2301MT
             // white.
             GrpFTENPO.BackColor = System.Drawing.Color.White;
 
-            object[] args = new object[1];
-            
             // Both conversions always run because | does not short-circuit, so each text box must
             // hold a number even when the other one is zero.
             if (Conversions.ToDecimal(this.txtTENPO_D_KINGAKU.Text) == 0 | Conversions.ToDecimal(this.txtTENPO_ZD_KINGAKU.Text) == 0)
@@ -92,8 +90,8 @@ namespace H2301MT
             }
 
          
-            // this.i is set back to 0 each time a store footer finishes formatting.
-            this.i = 0;
+            // this.mintDetailCnt is set back to 0 each time a store footer finishes formatting.
+            this.mintDetailCnt = 0;
         }
         private void subヘッダー項目設定処理()
         {
@@ -149,24 +147,24 @@ namespace H2301MT
             //項目名称配置
             DataTable dtbtitle = new DataTable();
             // This is an ascending sort on the POSY column, used as the DataView sort expression.
-            string strSQL = " POSY ";
+            string strOrder = " POSY ";
 
             // The columns must be added before Sub検索条件格納 fills rows into this table.
-            subdtbTilet_New_Set(ref dtbtitle);
+            subdtbTitle_New_Set(ref dtbtitle);
 
             //表示データー格納
             Int32 intDataMax = -1;
             Sub検索条件格納(ref dtbtitle, ref intDataMax);
 
-            DataView DataView = dtbtitle.DefaultView;
+            DataView dv = dtbtitle.DefaultView;
             DataTable dtbSort;
             // Clone copies only the schema, so dtbSort starts empty with the same columns.
             dtbSort = dtbtitle.Clone();
-            DataView.Sort = strSQL;
+            dv.Sort = strOrder;
 
             // Rows are copied in view order so that the table itself is in POSY order. Sub検索条件設定
             // receives the table, not the sorted view.
-            foreach (DataRowView drw in DataView)
+            foreach (DataRowView drw in dv)
             {
                 dtbSort.ImportRow(drw.Row);
             }
@@ -300,7 +298,7 @@ namespace H2301MT
         /// Clear removes rows but not columns, so calling this twice on the same table throws on
         /// the duplicate column names.
         /// </summary>
-        private void subdtbTilet_New_Set(ref DataTable dtbtitle)
+        private void subdtbTitle_New_Set(ref DataTable dtbtitle)
         {
             //項目名称配置
 
