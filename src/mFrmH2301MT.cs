@@ -112,8 +112,7 @@ namespace H2301MT
         private const int C_F担当 = 13;
         private const int C_F設定 = 17;
         /// <summary>
-        /// Indexes into gudt項目Data. The same numbers are also used as raw array indexes in the
-        /// converters, for example C_得意先 = 10 and C_担当者 = 11.
+        /// Indexes into gudt項目Data.
         /// </summary>
         private const int C_店舗 = 1;
         private const int C_年月 = 2;
@@ -385,8 +384,8 @@ namespace H2301MT
             gFrmプリント範囲.CntHP.mcntHP_NAME[8] = Strings.Format(ModH2301MT_Main.glngIni担当者, "####0");
 
             // When the screen definition names a printer, it goes into header slot 11.
-            if ((Strings.Len(Strings.Trim(mXml画面定義.Xmlプリンター)) > 0)) {
-                gFrmプリント範囲.CntHP.mcntHP_NAME[C_担当者] = mXml画面定義.Xmlプリンター;
+            if (Strings.Len(Strings.Trim(mXml画面定義.Xmlプリンター)) > 0) {
+                gFrmプリント範囲.CntHP.mcntHP_NAME[11] = mXml画面定義.Xmlプリンター;
             }
             gFrmプリント範囲.CntHP.mcntHP_Disp();
 
@@ -503,16 +502,16 @@ namespace H2301MT
                         {
                             switch (Conversions.ToInteger(ModH2301MT_Main.gudtCommandData[1].mstrConnand))
                             {
-                                case C_ヘッダー1:
+                                case 1:
                                     objArray[2].mblnchkNm1_Chk = true;
                                     break;
-                                case C_ヘッダー2:
+                                case 2:
                                     objArray[2].mblnchkNm2_Chk = true;
                                     break;
-                                case C_ヘッダー3:
+                                case 3:
                                     objArray[2].mblnchkNm3_Chk = true;
                                     break;
-                                case C_ヘッダー4:
+                                case 4:
                                     objArray[2].mblnchkNm4_Chk = true;
                                     break;
                                 case 5:
@@ -807,8 +806,6 @@ namespace H2301MT
         //'*********************************************************************************
         private void sub帳票ヘッダー項目定義変換処理(string[] strData, int intI)
         {
-            // Indexes 10, 11, 14, 15 and 17 are written as constants that happen to have those
-            // values. Only their numbers matter here.
             var objArray = ModH2301MT_Main.gudt帳票ヘッダー項目Data;
             objArray[intI].mstrHeaderNm1 = strData[1];
             objArray[intI].mstrHeaderNm2 = strData[2];
@@ -819,14 +816,14 @@ namespace H2301MT
             objArray[intI].mstrHeaderNm7 = strData[7];
             objArray[intI].mstrHeaderNm8 = strData[8];
             objArray[intI].mstrHeaderNm9 = strData[9];
-            objArray[intI].mstrHeaderNm10 = strData[C_得意先];
-            objArray[intI].mstrHeaderNm11 = strData[C_担当者];
+            objArray[intI].mstrHeaderNm10 = strData[10];
+            objArray[intI].mstrHeaderNm11 = strData[11];
             objArray[intI].mstrHeaderNm12 = strData[12];
             objArray[intI].mstrHeaderNm13 = strData[13];
-            objArray[intI].mstrHeaderNm14 = strData[C_レポート];
-            objArray[intI].mstrHeaderNm15 = strData[C_レジ];
+            objArray[intI].mstrHeaderNm14 = strData[14];
+            objArray[intI].mstrHeaderNm15 = strData[15];
             objArray[intI].mstrHeaderNm16 = strData[16];
-            objArray[intI].mstrHeaderNm17 = strData[C_F設定];
+            objArray[intI].mstrHeaderNm17 = strData[17];
             objArray[intI].mstrHeaderNm18 = strData[18];
             objArray[intI].mstrHeaderNm19 = strData[19];
             objArray[intI].mstrHeaderNm20 = strData[20];
@@ -868,14 +865,14 @@ namespace H2301MT
             objArray[intI].mblnchkNm1Flag = Conversions.ToBoolean(strData[7]);
             objArray[intI].mintchkNm1_X = Conversions.ToInteger(strData[8]);
             objArray[intI].mintchkNm1_Y = Conversions.ToInteger(strData[9]);
-            objArray[intI].mstrchkNm1 = strData[C_得意先];
-            objArray[intI].mblnchkNm2Flag = Conversions.ToBoolean(strData[C_担当者]);
+            objArray[intI].mstrchkNm1 = strData[10];
+            objArray[intI].mblnchkNm2Flag = Conversions.ToBoolean(strData[11]);
             objArray[intI].mintchkNm2_X = Conversions.ToInteger(strData[12]);
             objArray[intI].mintchkNm2_Y = Conversions.ToInteger(strData[13]);
-            objArray[intI].mstrchkNm2 = strData[C_レポート];
-            objArray[intI].mblnchkNm3Flag = Conversions.ToBoolean(strData[C_レジ]);
+            objArray[intI].mstrchkNm2 = strData[14];
+            objArray[intI].mblnchkNm3Flag = Conversions.ToBoolean(strData[15]);
             objArray[intI].mintchkNm3_X = Conversions.ToInteger(strData[16]);
-            objArray[intI].mintchkNm3_Y = Conversions.ToInteger(strData[C_F設定]);
+            objArray[intI].mintchkNm3_Y = Conversions.ToInteger(strData[17]);
             objArray[intI].mstrchkNm3 = strData[18];
             objArray[intI].mblnchkNm4Flag = Conversions.ToBoolean(strData[19]);
             objArray[intI].mintchkNm4_X = Conversions.ToInteger(strData[20]);
@@ -895,11 +892,11 @@ namespace H2301MT
             {
                 objArray[intI].mblnchkNm1_Chk = true;
             }
-            if (Conversions.ToInteger(strData[C_担当者]) == 2)
+            if (Conversions.ToInteger(strData[11]) == 2)
             {
                 objArray[intI].mblnchkNm2_Chk = true;
             }
-            if (Conversions.ToInteger(strData[C_レジ]) == 2)
+            if (Conversions.ToInteger(strData[15]) == 2)
             {
                 objArray[intI].mblnchkNm3_Chk = true;
             }
@@ -938,14 +935,14 @@ namespace H2301MT
             objArray[intI].mblnchkNm1Flag = Conversions.ToBoolean(strData[7]);
             objArray[intI].mintchkNm1_X = Conversions.ToInteger(strData[8]);
             objArray[intI].mintchkNm1_Y = Conversions.ToInteger(strData[9]);
-            objArray[intI].mstrchkNm1 = strData[C_得意先];
-            objArray[intI].mblnchkNm2Flag = Conversions.ToBoolean(strData[C_担当者]);
+            objArray[intI].mstrchkNm1 = strData[10];
+            objArray[intI].mblnchkNm2Flag = Conversions.ToBoolean(strData[11]);
             objArray[intI].mintchkNm2_X = Conversions.ToInteger(strData[12]);
             objArray[intI].mintchkNm2_Y = Conversions.ToInteger(strData[13]);
-            objArray[intI].mstrchkNm2 = strData[C_レポート];
-            objArray[intI].mblnchkNm3Flag = Conversions.ToBoolean(strData[C_レジ]);
+            objArray[intI].mstrchkNm2 = strData[14];
+            objArray[intI].mblnchkNm3Flag = Conversions.ToBoolean(strData[15]);
             objArray[intI].mintchkNm3_X = Conversions.ToInteger(strData[16]);
-            objArray[intI].mintchkNm3_Y = Conversions.ToInteger(strData[C_F設定]);
+            objArray[intI].mintchkNm3_Y = Conversions.ToInteger(strData[17]);
             objArray[intI].mstrchkNm3 = strData[18];
             objArray[intI].mblnchkNm4Flag = Conversions.ToBoolean(strData[19]);
             objArray[intI].mintchkNm4_X = Conversions.ToInteger(strData[20]);
@@ -966,11 +963,11 @@ namespace H2301MT
             {
                 objArray[intI].mblnchkNm1_Chk = true;
             }
-            else if (Conversions.ToInteger(strData[C_担当者]) == 2)
+            else if (Conversions.ToInteger(strData[11]) == 2)
             {
                 objArray[intI].mblnchkNm2_Chk = true;
             }
-            else if (Conversions.ToInteger(strData[C_レジ]) == 2)
+            else if (Conversions.ToInteger(strData[15]) == 2)
             {
                 objArray[intI].mblnchkNm3_Chk = true;
             }
@@ -1011,14 +1008,14 @@ namespace H2301MT
             objArray[intI].mintTabStop = Conversions.ToInteger(strData[7]);
             objArray[intI].mintHome = Conversions.ToInteger(strData[8]);
             objArray[intI].mintOrder = Conversions.ToInteger(strData[9]);
-            objArray[intI].mintNoteFlag = Conversions.ToInteger(strData[C_得意先]);
-            objArray[intI].mstrNoteContents = strData[C_担当者];
+            objArray[intI].mintNoteFlag = Conversions.ToInteger(strData[10]);
+            objArray[intI].mstrNoteContents = strData[11];
             objArray[intI].mintToTxtFlag = Conversions.ToInteger(strData[12]);
             objArray[intI].mlngInitFrom = Conversions.ToLong(strData[13]);
-            objArray[intI].mlngInitTo = Conversions.ToLong(strData[C_レポート]);
-            objArray[intI].mintNnsMaxByte = Conversions.ToInteger(strData[C_レジ]);
+            objArray[intI].mlngInitTo = Conversions.ToLong(strData[14]);
+            objArray[intI].mintNnsMaxByte = Conversions.ToInteger(strData[15]);
             objArray[intI].mintCopyFlag = Conversions.ToInteger(strData[16]);
-            objArray[intI].mstrMemo1 = strData[C_F設定];
+            objArray[intI].mstrMemo1 = strData[17];
             objArray[intI].mstrMemo2 = strData[18];
 
         }
@@ -1208,7 +1205,7 @@ namespace H2301MT
             {
                 ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = objsubCommDB.mstrMsg_1;
             }
-            ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp(C_F印刷);
+            ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp((int)Frmプリント範囲.mFrmプリント範囲.CntFPMode.mcntstrMsg);
             // Full-width and half-width spaces are removed from the title, so the file name
             // carries no spaces. For example "部門別 仕入" becomes "部門別仕入".
             ModH2301MT_Main.gobjCommDB.mstrCSV_Write_Title = Strings.Replace(Strings.Replace(ModH2301MT_Main.gHeaderTitle, "　", "", 1, -1, CompareMethod.Binary), " ", "", 1, -1, CompareMethod.Binary) + "ＣＳＶ書出し";
@@ -1241,7 +1238,7 @@ namespace H2301MT
                         {
                             ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = objsubCommDB.mstrMsg_1;
                         }
-                        ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp(C_F印刷);
+                        ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp((int)Frmプリント範囲.mFrmプリント範囲.CntFPMode.mcntstrMsg);
                         // The last-used folder is remembered only after the header and every row
                         // have been written.
                         ModH2301MT_Main.gstrIniCSV_WRITE_PATHLast = ModH2301MT_Main.gobjCommDB.mstrCSV_Write_Path;  // CSV書出しPATH（LAST）
@@ -1255,7 +1252,7 @@ namespace H2301MT
                 {
                     ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = objsubCommDB.mstrMsg_1;
                 }
-                ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp(C_F印刷);
+                ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp((int)Frmプリント範囲.mFrmプリント範囲.CntFPMode.mcntstrMsg);
                 objsubCommDB = null;
             }
             else if (intRCd == 2)
@@ -1265,7 +1262,7 @@ namespace H2301MT
                 {
                     ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = objsubCommDB.mstrMsg_1;
                 }
-                ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp(C_F印刷);
+                ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp((int)Frmプリント範囲.mFrmプリント範囲.CntFPMode.mcntstrMsg);
                 objsubCommDB = null;
             }
             else
@@ -1275,7 +1272,7 @@ namespace H2301MT
                 {
                     ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = objsubCommDB.mstrMsg_1;
                 }
-                ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp(C_F印刷);
+                ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp((int)Frmプリント範囲.mFrmプリント範囲.CntFPMode.mcntstrMsg);
                 objsubCommDB = null;
             }
         }
@@ -2090,7 +2087,7 @@ namespace H2301MT
             // blocks the run and shows message 17.
             if (gFrmプリント範囲.mblnERR_On == true)
             {                            // ＥＲＲ状態かﾁｪｯｸ
-                if (objSubComDB.FncGET_MSG(C_F設定, C_F設定))   // 入力эﾗｰについてはｴﾗｰﾒｯｾｰｼﾞ取得
+                if (objSubComDB.FncGET_MSG(17, 17))   // 入力эﾗｰについてはｴﾗｰﾒｯｾｰｼﾞ取得
                 {
                     ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = objSubComDB.mstrMsg_1;
                 }
@@ -2103,7 +2100,7 @@ namespace H2301MT
 
             if (!(gFrmプリント範囲.chk1_1.Checked == true | gFrmプリント範囲.chk1_2.Checked == true))
             {
-                if (objSubComDB.FncGET_MSG(C_F設定, C_F設定))   // 入力эﾗｰについてはｴﾗｰﾒｯｾｰｼﾞ取得
+                if (objSubComDB.FncGET_MSG(17, 17))   // 入力эﾗｰについてはｴﾗｰﾒｯｾｰｼﾞ取得
                 {
                     ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = objSubComDB.mstrMsg_1;
                 }
@@ -2410,11 +2407,11 @@ namespace H2301MT
             gFrm集計明細.gParaヒント[4].strHinto = " /*+ INDEX(urtzm urtzm_idx_1) */ ";
 
             // 店舗範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_店舗].mintFlag == C_得意先 | ModH2301MT_Main.gudt項目Data[C_店舗].mintFlag == C_担当者)
+            if (ModH2301MT_Main.gudt項目Data[C_店舗].mintFlag == 10 | ModH2301MT_Main.gudt項目Data[C_店舗].mintFlag == 11)
             {
                 sub店舗_範囲_To_集計();                                          // 店舗取得
             }
-            else if (ModH2301MT_Main.gudt項目Data[C_店舗].mintFlag == C_チェック1)
+            else if (ModH2301MT_Main.gudt項目Data[C_店舗].mintFlag == 1)
             {
                 // With no fixed store the entered range is used, and 0 to 99999 or wider means "no
                 // store filter". A fixed store limits both ends to that store.
@@ -2460,7 +2457,7 @@ namespace H2301MT
             }
 
             // 分類範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_分類].mintFlag == C_チェック1)
+            if (ModH2301MT_Main.gudt項目Data[C_分類].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt分類From.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt分類To.Text) >= 9999)
                 {
@@ -2475,11 +2472,11 @@ namespace H2301MT
             }
 
             // 部門範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_部門].mintFlag == C_得意先 | ModH2301MT_Main.gudt項目Data[C_部門].mintFlag == C_担当者)
+            if (ModH2301MT_Main.gudt項目Data[C_部門].mintFlag == 10 | ModH2301MT_Main.gudt項目Data[C_部門].mintFlag == 11)
             {
                 sub部門_範囲_To_集計();                                          // 部門取得
             }
-            else if (ModH2301MT_Main.gudt項目Data[C_部門].mintFlag == C_チェック1)
+            else if (ModH2301MT_Main.gudt項目Data[C_部門].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt部門From.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt部門To.Text) >= 9999)
                 {
@@ -2494,11 +2491,11 @@ namespace H2301MT
             }
 
             // 仕入先範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_仕入先].mintFlag == C_得意先 | ModH2301MT_Main.gudt項目Data[C_仕入先].mintFlag == C_担当者)
+            if (ModH2301MT_Main.gudt項目Data[C_仕入先].mintFlag == 10 | ModH2301MT_Main.gudt項目Data[C_仕入先].mintFlag == 11)
             {
                 sub仕入先_範囲_To_集計();                                          // 仕入先取得
             }
-            else if (ModH2301MT_Main.gudt項目Data[C_仕入先].mintFlag == C_チェック1)
+            else if (ModH2301MT_Main.gudt項目Data[C_仕入先].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt仕入先From.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt仕入先To.Text) >= 999999)
                 {
@@ -2513,11 +2510,11 @@ namespace H2301MT
             }
 
             // メーカー範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_メーカー].mintFlag == C_得意先 | ModH2301MT_Main.gudt項目Data[C_メーカー].mintFlag == C_担当者)
+            if (ModH2301MT_Main.gudt項目Data[C_メーカー].mintFlag == 10 | ModH2301MT_Main.gudt項目Data[C_メーカー].mintFlag == 11)
             {
                 subメーカー_範囲_To_集計();                                      // メーカー取得
             }
-            else if (ModH2301MT_Main.gudt項目Data[C_メーカー].mintFlag == C_チェック1)
+            else if (ModH2301MT_Main.gudt項目Data[C_メーカー].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtメーカーFrom.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtメーカーTo.Text) >= 999999999)
                 {
@@ -2547,7 +2544,7 @@ namespace H2301MT
             }
 
             // 商品範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_商品].mintFlag == C_チェック1)
+            if (ModH2301MT_Main.gudt項目Data[C_商品].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt商品From.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt商品To.Text) >= 9999999999999)
                 {
@@ -2562,7 +2559,7 @@ namespace H2301MT
             }
 
             // 担当者範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_担当者].mintFlag == C_チェック1)
+            if (ModH2301MT_Main.gudt項目Data[C_担当者].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt担当者From.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt担当者To.Text) >= 9999999999999)
                 {
@@ -2577,7 +2574,7 @@ namespace H2301MT
             }
 
             // 得意先範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_得意先].mintFlag == C_チェック1)
+            if (ModH2301MT_Main.gudt項目Data[C_得意先].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt得意先From.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txt得意先To.Text) >= 9999999999999)
                 {
@@ -2592,7 +2589,7 @@ namespace H2301MT
             }
 
             // 委託範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_委託].mintFlag == C_チェック1)
+            if (ModH2301MT_Main.gudt項目Data[C_委託].mintFlag == 1)
             {
                 // Unlike the other fields, the consignment test needs the exact upper value
                 // 999999999. Any other upper value adds a condition.
@@ -2609,7 +2606,7 @@ namespace H2301MT
             }
 
             // レポート範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_レポート].mintFlag == C_チェック1)
+            if (ModH2301MT_Main.gudt項目Data[C_レポート].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtレポートFrom.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtレポートTo.Text) >= 9999)
                 {
@@ -2617,14 +2614,14 @@ namespace H2301MT
                 }
                 else
                 {
-                    gFrm集計明細.gPara基本[C_レジ].blnWhereFlag = true;                   // 抽出処理フラグON
-                    gFrm集計明細.gPara基本[C_レジ].lngFrom = Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtレポートFrom.Text);
-                    gFrm集計明細.gPara基本[C_レジ].lngTo = Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtレポートTo.Text);
+                    gFrm集計明細.gPara基本[15].blnWhereFlag = true;                   // 抽出処理フラグON
+                    gFrm集計明細.gPara基本[15].lngFrom = Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtレポートFrom.Text);
+                    gFrm集計明細.gPara基本[15].lngTo = Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtレポートTo.Text);
                 }
             }
 
             // レジ範囲抽出
-            if (ModH2301MT_Main.gudt項目Data[C_レジ].mintFlag == C_チェック1)
+            if (ModH2301MT_Main.gudt項目Data[C_レジ].mintFlag == 1)
             {
                 if (Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtレジFrom.Text) == 0 & Conversions.ToLong(ModH2301MT_Main.gFrmプリント範囲.txtレジTo.Text) >= 9999)
                 {
