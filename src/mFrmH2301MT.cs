@@ -393,47 +393,47 @@ namespace H2301MT
             // Function keys are addressed by number, 1 to 24. Keys 13 and 17 use second-row labels
             // ("F1 ", "F5 ").
             gFrmプリント範囲.CntFP.mcntFPintF_FUNC[0] = true;
-            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[1] = true;
-            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[1] = "F1";
-            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[1] = "終了";
-            gFrmプリント範囲.CntFP.mcntFPcolBColor[1] = Color.LightCoral;
-            gFrmプリント範囲.CntFP.mcntFPcolFColor[1] = Color.Black;
+            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[C_F終了] = true;
+            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[C_F終了] = "F1";
+            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[C_F終了] = "終了";
+            gFrmプリント範囲.CntFP.mcntFPcolBColor[C_F終了] = Color.LightCoral;
+            gFrmプリント範囲.CntFP.mcntFPcolFColor[C_F終了] = Color.Black;
 
-            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[3] = false;
-            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[3] = "F3";
-            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[3] = "中止";
-            gFrmプリント範囲.CntFP.mcntFPcolBColor[3] = Color.LightPink ;
-            gFrmプリント範囲.CntFP.mcntFPcolFColor[3] = Color.Red;
+            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[C_F中止] = false;
+            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[C_F中止] = "F3";
+            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[C_F中止] = "中止";
+            gFrmプリント範囲.CntFP.mcntFPcolBColor[C_F中止] = Color.LightPink ;
+            gFrmプリント範囲.CntFP.mcntFPcolFColor[C_F中止] = Color.Red;
 
-            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[5] = true;
-            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[5] = "F5";
-            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[5] = "表示";
-            gFrmプリント範囲.CntFP.mcntFPcolBColor[5] = ModH2301MT_Main.gcolB表示;
-            gFrmプリント範囲.CntFP.mcntFPcolFColor[5] = ModH2301MT_Main.gcolF表示;
+            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[C_F印刷] = true;
+            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[C_F印刷] = "F5";
+            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[C_F印刷] = "表示";
+            gFrmプリント範囲.CntFP.mcntFPcolBColor[C_F印刷] = ModH2301MT_Main.gcolB表示;
+            gFrmプリント範囲.CntFP.mcntFPcolFColor[C_F印刷] = ModH2301MT_Main.gcolF表示;
 
-            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[6] = true;
-            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[6] = "F6";
-            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[6] = "即印字";
-            gFrmプリント範囲.CntFP.mcntFPcolBColor[6] = ModH2301MT_Main.gcolB即印字;
-            gFrmプリント範囲.CntFP.mcntFPcolFColor[6] = ModH2301MT_Main.gcolF即印字;
+            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[C_F即印刷] = true;
+            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[C_F即印刷] = "F6";
+            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[C_F即印刷] = "即印字";
+            gFrmプリント範囲.CntFP.mcntFPcolBColor[C_F即印刷] = ModH2301MT_Main.gcolB即印字;
+            gFrmプリント範囲.CntFP.mcntFPcolFColor[C_F即印刷] = ModH2301MT_Main.gcolF即印字;
 
-            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[7] = true;
-            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[7] = "F7";
-            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[7] = "ＰＤＦ";
-            gFrmプリント範囲.CntFP.mcntFPcolBColor[7] = ModH2301MT_Main.gcolBＰＤＦ;
-            gFrmプリント範囲.CntFP.mcntFPcolFColor[7] = ModH2301MT_Main.gcolFＰＤＦ;
+            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[C_FＰＤＦ] = true;
+            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[C_FＰＤＦ] = "F7";
+            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[C_FＰＤＦ] = "ＰＤＦ";
+            gFrmプリント範囲.CntFP.mcntFPcolBColor[C_FＰＤＦ] = ModH2301MT_Main.gcolBＰＤＦ;
+            gFrmプリント範囲.CntFP.mcntFPcolFColor[C_FＰＤＦ] = ModH2301MT_Main.gcolFＰＤＦ;
 
-            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[8] = true;
-            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[8] = "F8";
-            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[8] = "ＣＳＶ";
-            gFrmプリント範囲.CntFP.mcntFPcolBColor[8] = ModH2301MT_Main.gcolBＣＳＶ;
-            gFrmプリント範囲.CntFP.mcntFPcolFColor[8] = ModH2301MT_Main.gcolFＣＳＶ;
+            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[C_FＣＳＶ] = true;
+            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[C_FＣＳＶ] = "F8";
+            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[C_FＣＳＶ] = "ＣＳＶ";
+            gFrmプリント範囲.CntFP.mcntFPcolBColor[C_FＣＳＶ] = ModH2301MT_Main.gcolBＣＳＶ;
+            gFrmプリント範囲.CntFP.mcntFPcolFColor[C_FＣＳＶ] = ModH2301MT_Main.gcolFＣＳＶ;
 
-            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[13] = false;
-            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[13] = "F1 ";
-            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[13] = "担当者";
-            gFrmプリント範囲.CntFP.mcntFPcolBColor[13] = Color.LightGray;
-            gFrmプリント範囲.CntFP.mcntFPcolFColor[13] = Color.Black;
+            gFrmプリント範囲.CntFP.mcntFPintF_FUNC[C_F担当] = false;
+            gFrmプリント範囲.CntFP.mcntFPstrL_NAME[C_F担当] = "F1 ";
+            gFrmプリント範囲.CntFP.mcntFPstrB_NAME[C_F担当] = "担当者";
+            gFrmプリント範囲.CntFP.mcntFPcolBColor[C_F担当] = Color.LightGray;
+            gFrmプリント範囲.CntFP.mcntFPcolFColor[C_F担当] = Color.Black;
 
             gFrmプリント範囲.CntFP.mcntFPintF_FUNC[C_F設定] = false;
             gFrmプリント範囲.CntFP.mcntFPstrL_NAME[C_F設定] = "F5 ";
@@ -456,13 +456,13 @@ namespace H2301MT
 
             // All working keys, including 3, 13 and 17 that were shown disabled, are enabled
             // before the dialog opens.
-            gFrmプリント範囲.Fkey[1] = true;
-            gFrmプリント範囲.Fkey[3] = true;
-            gFrmプリント範囲.Fkey[5] = true;
-            gFrmプリント範囲.Fkey[6] = true;
-            gFrmプリント範囲.Fkey[7] = true;
-            gFrmプリント範囲.Fkey[8] = true;
-            gFrmプリント範囲.Fkey[13] = true;
+            gFrmプリント範囲.Fkey[C_F終了] = true;
+            gFrmプリント範囲.Fkey[C_F中止] = true;
+            gFrmプリント範囲.Fkey[C_F印刷] = true;
+            gFrmプリント範囲.Fkey[C_F即印刷] = true;
+            gFrmプリント範囲.Fkey[C_FＰＤＦ] = true;
+            gFrmプリント範囲.Fkey[C_FＣＳＶ] = true;
+            gFrmプリント範囲.Fkey[C_F担当] = true;
             gFrmプリント範囲.Fkey[C_F設定] = true;
             gFrmプリント範囲.subFkey_Function();
 
