@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -209,7 +208,6 @@ namespace H2301MT
             ModH2301MT_Main.gFrmプリント範囲 = null;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void mFrmH2301MT_Load(System.Object eventSender, System.EventArgs eventArgs)
         {
             ModH2301MT_Main.gstrVER = "Ver " + this.ProductVersion;                                   // ﾊﾞｰｼﾞｮﾝ
@@ -358,16 +356,11 @@ namespace H2301MT
             gFrmプリント範囲.Frmプリント範囲_ShownGo += gFrmプリント範囲_ShownGo;
 
             gFrmプリント範囲.mstr画面定義_File = mstr画面定義_File;                         //"\INI\H2301MT_部門仕入一覧表.xml"
-            // Each new array is replaced by the module array on the next line. After that the
-            // dialog and the module share the same arrays, so a change on either side is seen by
+            // The dialog and the module share the same arrays, so a change on either side is seen by
             // both.
-            gFrmプリント範囲.gudtCommandData = new Frmプリント範囲.mFrmプリント範囲.Command項目[(ModH2301MT_Main.gudtCommandData.Length + 1)];
             gFrmプリント範囲.gudtCommandData = ModH2301MT_Main.gudtCommandData;
-            gFrmプリント範囲.gudtチェックボックス項目Data = new Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[(ModH2301MT_Main.gudtチェックボックス項目Data.Length + 1)];
             gFrmプリント範囲.gudtチェックボックス項目Data = ModH2301MT_Main.gudtチェックボックス項目Data;
-            gFrmプリント範囲.gudtラジオボックス項目Data = new Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[(ModH2301MT_Main.gudtラジオボックス項目Data.Length + 1)];
             gFrmプリント範囲.gudtラジオボックス項目Data = ModH2301MT_Main.gudtラジオボックス項目Data;
-            gFrmプリント範囲.gudt項目Data = new Frmプリント範囲.mFrmプリント範囲.項目[(ModH2301MT_Main.gudt項目Data.Length + 1)];
             gFrmプリント範囲.gudt項目Data = ModH2301MT_Main.gudt項目Data;
             // -------------------------------------------------------
 
@@ -1059,7 +1052,7 @@ namespace H2301MT
                     // example ticks at positions 2 and 5 give a two-element array of those two
                     // codes.
                     gFrm集計明細.mintTENPO_Free_MAX = intL + 1;               // 配列Size
-                    gFrm集計明細.mudtTENPO_SET = (int[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)gFrm集計明細.mudtTENPO_SET, new int[intL + 1]);
+                    gFrm集計明細.mudtTENPO_SET = (int[])Utils.CopyArray(gFrm集計明細.mudtTENPO_SET, new int[intL + 1]);
                     gFrm集計明細.mudtTENPO_SET[intL] = ModH2301MT_Main.gFrmプリント範囲.gFrm店舗選択.mudtTENPO_SET[intI].intCd;
                 }
             }
@@ -1097,7 +1090,7 @@ namespace H2301MT
                 {
                     intL = intL + 1;
                     gFrm集計明細.mintBUMON_Free_MAX = intL + 1;               // 配列Size
-                    gFrm集計明細.mudtBUMON_SET = (int[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)gFrm集計明細.mudtBUMON_SET, new int[intL + 1]);
+                    gFrm集計明細.mudtBUMON_SET = (int[])Utils.CopyArray(gFrm集計明細.mudtBUMON_SET, new int[intL + 1]);
                     gFrm集計明細.mudtBUMON_SET[intL] = ModH2301MT_Main.gFrmプリント範囲.gFrm部門選択.mudtBUMON_SET[intI].intCd;
                 }
             }
@@ -1135,7 +1128,7 @@ namespace H2301MT
                 {
                     intL = intL + 1;
                     gFrm集計明細.mintSIIRE_Free_MAX = intL + 1;                // 配列Size
-                    gFrm集計明細.mudtSIIRE_SET = (int[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)gFrm集計明細.mudtSIIRE_SET, new int[intL + 1]);
+                    gFrm集計明細.mudtSIIRE_SET = (int[])Utils.CopyArray(gFrm集計明細.mudtSIIRE_SET, new int[intL + 1]);
                     gFrm集計明細.mudtSIIRE_SET[intL] = ModH2301MT_Main.gFrmプリント範囲.gFrm仕入選択.mudtSiire_SET[intI].intCd;
                 }
             }
@@ -1172,7 +1165,7 @@ namespace H2301MT
                 {
                     intL = intL + 1;
                     gFrm集計明細.mintMAKER_Free_MAX = intL + 1;               // 配列Size
-                    gFrm集計明細.mudtMAKER_SET = (int[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)gFrm集計明細.mudtMAKER_SET, new int[intL + 1]);
+                    gFrm集計明細.mudtMAKER_SET = (int[])Utils.CopyArray(gFrm集計明細.mudtMAKER_SET, new int[intL + 1]);
                     gFrm集計明細.mudtMAKER_SET[intL] = ModH2301MT_Main.gFrmプリント範囲.gFrmメーカー選択.mudtmaker_SET[intI].intCd;
                 }
             }
@@ -1395,21 +1388,16 @@ namespace H2301MT
         //'*********************************************************************************
         private bool fncCSV_Write_Item()
         {
-            DataRow dr;
-
             // Progress runs from 0 to the row count, one step per row.
-            int intRecordCount = ModH2301MT_Main.gdtbMain.Columns.Count;
             int intCnt = 0;
             bool blnReturn;
             string strPrint;
-            object[] objArray = new object[1], objArray1 = new object[1], objArray2 = new object[1], objArray3 = new object[1];
             ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPintPbar[0] = ModH2301MT_Main.gdtbMain.Rows.Count;
             ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPintPbar[1] = intCnt;
 
             blnReturn = true;
-            foreach (DataRow currentDr in ModH2301MT_Main.gdtbMain.Rows)
+            foreach (DataRow dr in ModH2301MT_Main.gdtbMain.Rows)
             {
-                dr = currentDr;
                 intCnt = intCnt + 1;
                 ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPintPbar[1] = intCnt;
                 ModH2301MT_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp((int)Frmプリント範囲.mFrmプリント範囲.CntFPMode.mcntintPLUS);
@@ -1965,7 +1953,7 @@ namespace H2301MT
                         if (fnc実行条件チェック())
                         {
                             subプリント実行処理();
-                            if ((int)mdecRec_Cnt > 0)
+                            if (mdecRec_Cnt > 0)
                             {
                                 // gintPrintType tells the report form what to do: 1 previews, 2
                                 // prints directly, 3 saves as PDF.
@@ -1983,7 +1971,7 @@ namespace H2301MT
                         if (fnc実行条件チェック())
                         {
                             subプリント実行処理();
-                            if ((int)mdecRec_Cnt > 0)
+                            if (mdecRec_Cnt > 0)
                             {
                                 clsCommDB.mclsCommDB objsubCommDB = ModH2301MT_Main.gobjCommDB;
                                 if (objsubCommDB.FncGET_MSG(24, 24))             // メッセージ処理取得
@@ -2015,7 +2003,7 @@ namespace H2301MT
                         if (fnc実行条件チェック())
                         {
                             subプリント実行処理();
-                            if ((int)mdecRec_Cnt > 0)
+                            if (mdecRec_Cnt > 0)
                             {
                                 clsCommDB.mclsCommDB objsubCommDB = ModH2301MT_Main.gobjCommDB;
                                 if (objsubCommDB.FncGET_MSG(28, 28))             // メッセージ処理取得
@@ -2036,9 +2024,7 @@ namespace H2301MT
                             }
                             else
                             {
-                                clsCommDB.mclsCommDB objsubCommDB = ModH2301MT_Main.gobjCommDB;
                                 ModH2301MT_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = "";             // メッセージ処理取得
-                                objsubCommDB = null;
                                 gFrmプリント範囲.CntFP.cntsubFP_Disp((int)Frmプリント範囲.mFrmプリント範囲.CntFPMode.mcntstrMsg);
                             }
                         }
@@ -2051,7 +2037,7 @@ namespace H2301MT
                         if (fnc実行条件チェック())
                         {
                             subプリント実行処理();
-                            if ((int)mdecRec_Cnt > 0)
+                            if (mdecRec_Cnt > 0)
                             {
                                 subＣＳＶ書出処理();
                             }
@@ -2065,7 +2051,6 @@ namespace H2301MT
                     }
             }
             gFrmプリント範囲 = null;
-            e = 0;
         }
 
         //'*********************************************************************************
@@ -2726,7 +2711,6 @@ namespace H2301MT
             DataTable dt;
             clsCommDB.mclsCommDB objsubCommDB;
             DataView dv;
-            DataRowView drv;
             Frmプリント範囲.mFrmプリント範囲 gFrmプリント範囲 = ModH2301MT_Main.gFrmプリント範囲;
             // The progress bar has 14 steps, two for each of the six queries plus two at the end.
             gFrmプリント範囲.CntFP.mcntFPintPbar[0] = 14;
@@ -2823,7 +2807,7 @@ namespace H2301MT
             gFrm集計明細.gPara基本[1].lngFrom = ModH2301MT_Main.gobj日付管理.mintStartDate;
             gFrm集計明細.gPara基本[1].lngTo = ModH2301MT_Main.gobj日付管理.mintEndDate;
             gFrm集計明細.ShowDialog();
-            mdecRec_Cnt = Conversions.ToDecimal(decimal.Add(mdecRec_Cnt, gFrm集計明細.gudtOutTable_1.Rows.Count));
+            mdecRec_Cnt += gFrm集計明細.gudtOutTable_1.Rows.Count;
             gFrm集計明細 = null;
             subdtbData_To_dtbMain_Syori(4);
 
@@ -2838,7 +2822,7 @@ namespace H2301MT
             gFrm集計明細.gPara基本[1].lngFrom = ModH2301MT_Main.gobj日付管理.mintStart週日付;
             gFrm集計明細.gPara基本[1].lngTo = ModH2301MT_Main.gobj日付管理.mintEnd週日付;
             gFrm集計明細.ShowDialog();
-            mdecRec_Cnt = Conversions.ToDecimal(decimal.Add(mdecRec_Cnt, gFrm集計明細.gudtOutTable_1.Rows.Count));
+            mdecRec_Cnt += gFrm集計明細.gudtOutTable_1.Rows.Count;
             gFrm集計明細 = null;
 
             subdtbData_To_dtbMain_Syori(5);
@@ -2854,7 +2838,7 @@ namespace H2301MT
             gFrm集計明細.gPara基本[1].lngFrom = ModH2301MT_Main.gobj日付管理.mintStart月日付;
             gFrm集計明細.gPara基本[1].lngTo = ModH2301MT_Main.gobj日付管理.mintEnd月日付;
             gFrm集計明細.ShowDialog();
-            mdecRec_Cnt = Conversions.ToDecimal(decimal.Add(mdecRec_Cnt, gFrm集計明細.gudtOutTable_1.Rows.Count));
+            mdecRec_Cnt += gFrm集計明細.gudtOutTable_1.Rows.Count;
             gFrm集計明細 = null;
             subdtbData_To_dtbMain_Syori(6);
 
@@ -2880,7 +2864,7 @@ namespace H2301MT
             gFrm集計明細.gPara基本[1].lngFrom = Conversions.ToLong(Strings.Replace(gFrmプリント範囲.txt日付From.Text, "/", "", 1, -1, CompareMethod.Binary));
             gFrm集計明細.gPara基本[1].lngTo = Conversions.ToLong(Strings.Replace(gFrmプリント範囲.txt日付From.Text, "/", "", 1, -1, CompareMethod.Binary));
             gFrm集計明細.ShowDialog();
-            mdecRec_Cnt = Conversions.ToDecimal(decimal.Add(mdecRec_Cnt, gFrm集計明細.gudtOutTable_1.Rows.Count));
+            mdecRec_Cnt += gFrm集計明細.gudtOutTable_1.Rows.Count;
             gFrm集計明細 = null;
             subdtbData_To_dtbMain_Syori(1);
 
@@ -2895,7 +2879,7 @@ namespace H2301MT
             gFrm集計明細.gPara基本[1].lngFrom = ModH2301MT_Main.gobj日付管理.mintStart週日付;
             gFrm集計明細.gPara基本[1].lngTo = ModH2301MT_Main.gobj日付管理.mintEnd週日付;
             gFrm集計明細.ShowDialog();
-            mdecRec_Cnt = Conversions.ToDecimal(decimal.Add(mdecRec_Cnt, gFrm集計明細.gudtOutTable_1.Rows.Count));
+            mdecRec_Cnt += gFrm集計明細.gudtOutTable_1.Rows.Count;
             gFrm集計明細 = null;
             subdtbData_To_dtbMain_Syori(2);
 
@@ -2910,7 +2894,7 @@ namespace H2301MT
             gFrm集計明細.gPara基本[1].lngFrom = ModH2301MT_Main.gobj日付管理.mintStart月日付;
             gFrm集計明細.gPara基本[1].lngTo = ModH2301MT_Main.gobj日付管理.mintEnd月日付;
             gFrm集計明細.ShowDialog();
-            mdecRec_Cnt = Conversions.ToDecimal(decimal.Add(mdecRec_Cnt, gFrm集計明細.gudtOutTable_1.Rows.Count));
+            mdecRec_Cnt += gFrm集計明細.gudtOutTable_1.Rows.Count;
             gFrm集計明細 = null;
             subdtbData_To_dtbMain_Syori(3);
 
@@ -2926,9 +2910,8 @@ namespace H2301MT
             // directly see the sorted order.
             dt = ModH2301MT_Main.gdtbMain.Clone();
             dv.Sort = strOrder;
-            foreach (DataRowView currentDrv in dv)
+            foreach (DataRowView drv in dv)
             {
-                drv = currentDrv;
                 dt.ImportRow(drv.Row);
             }
 
@@ -2940,7 +2923,7 @@ namespace H2301MT
             gFrmプリント範囲.CntFP.cntsubFP_Disp((int)Frmプリント範囲.mFrmプリント範囲.CntFPMode.mcntstrMsg);
 
             //終了処理
-            if (Conversions.ToDecimal(mdecRec_Cnt) == 0M)
+            if (mdecRec_Cnt == 0M)
             {
                 objsubCommDB = ModH2301MT_Main.gobjCommDB;
                 if (objsubCommDB.FncGET_MSG(15, 15))              // 対象データが無い場合のメッセｰｼﾞ取得
