@@ -1189,7 +1189,6 @@ namespace H2301MT
         {
             // Writes the CSV file: the title line, then the header, then one line per row of
             // gdtbMain.
-            string strFileName;
             int intRCd;
             clsCommDB.mclsCommDB objsubCommDB;
 
@@ -1216,7 +1215,6 @@ namespace H2301MT
             ModH2301MT_Main.gobjCommDB.mstrCSV_Write_Filter = "CSVファイル(*.csv)|*.CSV";
             ModH2301MT_Main.gobjCommDB.mstrCSV_Write_Filter_Chk = ".CSV";
             ModH2301MT_Main.gobjCommDB.pfcCSV_Write_Main();             // CSV書出し処理共通
-            strFileName = ModH2301MT_Main.gobjCommDB.mstrCSV_Write_File_Name;
             // Status 0 means a file was chosen. Status 1, status 2 and any other value each show
             // their own message and write nothing.
             intRCd = ModH2301MT_Main.gobjCommDB.mintCSV_Write_Status;
